@@ -1,0 +1,12 @@
+using UnityEngine;
+
+public class SoundController : MonoBehaviour
+{
+    public static SoundController Sound;
+    public AudioSource audiosource;
+
+    void Awake()
+    {
+        Sound = this;
+    }
+}
