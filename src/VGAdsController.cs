@@ -17,7 +17,7 @@ public class VGAdsController : MonoBehaviour
         // Other scenes leave the button and banner unchanged.
         if (SceneManager.GetActiveScene().name.Equals(HOME_SCENE))
         {
-            btnMore.interactable = vgLib.smartMoreApps.Count > 0 ? true : false;
+            btnMore.interactable = vgLib.smartMoreApps.Count > 0;
             // The flag is static, so it survives scene reloads and the panel opens once per run.
             // An empty list leaves it set for a later visit.
             if (isFirstTime && vgLib.smartMoreApps.Count > 0)
